@@ -1459,6 +1459,18 @@ namespace MiniStm32NordaLor_CoreLibrary
     /// </summary>
     public bool isRgbLedSwapRedGreen = true;
 
+    /// <summary>
+    /// Colour of each LED, sent by SetRgbLed_MultiColor().
+    /// </summary>
+    public byte[] ledR = new byte[256];
+    public byte[] ledG = new byte[256];
+    public byte[] ledB = new byte[256];
+
+    public void SetRgbLed_MultiColor()
+    {
+        SetRgbLed_MultiColor(ledR, ledG, ledB, RgbLedCount);
+    }
+
     public void SetRgbLedOff()
     {
         SetRgbLedOff(RgbLedCount);

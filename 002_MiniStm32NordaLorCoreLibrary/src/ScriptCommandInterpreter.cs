@@ -162,11 +162,11 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         /// <summary>
         /// Takes a decimal byte, stored on the board and used by every later SPI8, SPI16 and SPI32
-        /// call. Non-numeric input throws from byte.Parse.
+        /// call; the trailing comma is trimmed. Non-numeric input throws from byte.Parse.
         /// </summary>
         void ScriptCmd_SPITARGET(string parameter)
         {
-            _board.SpiTarget = byte.Parse(parameter);
+            _board.SpiTarget = byte.Parse(parameter.TrimEnd(','));
         }
         /// <summary>
         /// A leading "D," selects decimal and "H," selects hex. Without either prefix, the whole
@@ -195,9 +195,8 @@ namespace MiniStm32NordaLor_CoreLibrary
             }
             
             string typStr= type == 1 ? "DEC" : "HEX";
-            // Trailing whitespace is trimmed, but a trailing comma leaves an empty entry that
-            // fails to parse and throws.
-            string[] parts = parameter.TrimEnd().Split(',');
+            // Trailing whitespace and the trailing comma that UC_Script appends are trimmed.
+            string[] parts = parameter.TrimEnd().TrimEnd(',').Split(',');
             byte[] txValue = new byte[parts.Length];
 
             StringBuilder sbTxValue = new StringBuilder();
@@ -282,7 +281,7 @@ namespace MiniStm32NordaLor_CoreLibrary
             }
 
             string typStr= type == 1 ? "DEC" : "HEX";
-            string[] parts = parameter.TrimEnd().Split(',');
+            string[] parts = parameter.TrimEnd().TrimEnd(',').Split(',');
             ushort[] txValue = new ushort[parts.Length];
 
             StringBuilder sbTxValue = new StringBuilder();
@@ -362,7 +361,7 @@ namespace MiniStm32NordaLor_CoreLibrary
             }
             string typStr= type == 1 ? "DEC" : "HEX";
 
-            string[] parts = parameter.TrimEnd().Split(',');
+            string[] parts = parameter.TrimEnd().TrimEnd(',').Split(',');
             uint[] txValue = new uint[parts.Length];
 
             StringBuilder sbTxValue = new StringBuilder();

@@ -120,7 +120,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Components
                 // The register goes out high byte first: 0x1234 becomes 0x12, 0x34.
                 txArray[0] = (byte)((reg >> 8) & 0xff);
                 txArray[1] = (byte)((reg) & 0xff);
-                byte[] rx = _board.I2CWriteReadDirect(add, 2, txArray, true);
+                byte[] rx = _board.I2CWriteReadDirect(add, 2, txArray);
 
                 // The value is taken from reply bytes 3 and 4, so a shorter reply shows - and
                 // leaves the button colour as it was.

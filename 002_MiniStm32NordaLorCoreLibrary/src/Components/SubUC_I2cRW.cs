@@ -107,7 +107,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Components
                 request[0] = (byte)((reg >> 8) & 0xFF);
                 request[1] = (byte)((reg >> 0) & 0xFF);
 
-                byte[] rxValues = _board.I2CWriteReadDirect(add, 2, request, true);
+                byte[] rxValues = _board.I2CWriteReadDirect(add, 2, request);
 
                 // The value is read from reply indices 3 and 4, so a shorter reply shows "-"
                 // instead of throwing.

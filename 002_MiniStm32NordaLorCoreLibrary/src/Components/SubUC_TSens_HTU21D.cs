@@ -45,12 +45,12 @@ namespace MiniStm32NordaLor_CoreLibrary.Components
         {
             try
             {
-                byte[] rxValues = _board.I2CWriteReadDirect(i2cAddress, 3, new byte[] { 0xE3 }, true);
+                byte[] rxValues = _board.I2CWriteReadDirect(i2cAddress, 3, new byte[] { 0xE3 });
                 // The raw value comes from reply indices 3 and 4 with the low two bits cleared.
                 // Raw 0x6000 (24576) gives 0.002681 * 24576 - 46.85, about 19.04 °C.
                 int SrcT = (rxValues[3] << 8 | rxValues[4]) & 0xFFFC;
 
-                rxValues = _board.I2CWriteReadDirect(i2cAddress, 3, new byte[] { 0xE5 }, true);
+                rxValues = _board.I2CWriteReadDirect(i2cAddress, 3, new byte[] { 0xE5 });
                 // The low four bits are cleared. Raw 0x8000 (32768) at 19.04 °C gives 62.49 - 6 +
                 // (25 - 19.04) * -0.15, about 55.59 %. The last term adjusts humidity by the
                 // measured temperature.

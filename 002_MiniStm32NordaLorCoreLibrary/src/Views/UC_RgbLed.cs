@@ -99,7 +99,7 @@ public class UC_RgbLed : UserControl
 
     private UnsafeBitmap Generate_Colormap()
     {
-      var map = new UnsafeBitmap(310, 255);
+      var map = new UnsafeBitmap(310, 256);
       map.LockBitmap();
 
       PixelData pixel = new PixelData();
