@@ -309,7 +309,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         double stepSize = ReferenceVoltage / 4.095;
         sb.Append("mV Steps: "+stepSize.ToString());
 
-        double tempVoltage = (AdcReferenceVoltage* ReferenceVoltage) / 4.095 * stepSize; //ADC measured voltage mV
+        double tempVoltage = (AdcReferenceVoltage* ReferenceVoltage) / 4.095; //ADC measured voltage mV
         sb.Append("\r\nmV Temp: " + tempVoltage.ToString());
 
         double tempActual = (tempVoltage - 760) / 2.5 + 25;
