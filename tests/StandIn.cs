@@ -15,11 +15,12 @@ namespace Tests
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
         public string Port { get { return Path.Combine(Folder, "COM7"); } }
 
-        public StandIn()
+        /// <param name="device">what answers on the link; a silent one with "sleep 60"</param>
+        public StandIn(string device = null)
         {
             Directory.CreateDirectory(Folder);
-            string board = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInBoard.exe");
-            _socat = Process.Start(new ProcessStartInfo("socat", "pty,link=COM7,raw,echo=0 \"EXEC:mono " + board + "\"")
+            device = device ?? "mono " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInBoard.exe");
+            _socat = Process.Start(new ProcessStartInfo("socat", "pty,link=COM7,raw,echo=0 \"EXEC:" + device + "\"")
             {
                 WorkingDirectory = Folder,
                 UseShellExecute = false,

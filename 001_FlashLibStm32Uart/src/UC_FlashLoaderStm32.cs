@@ -378,7 +378,7 @@ namespace FlashLibStm32Uart
                 UpdateStatus(String.Format("Download: {0}...", size));
                 Flasher.ReadMemory(size);
 
-                string outputFilePath = Path.GetDirectoryName(txt_FirmwarePath.Text) + "\\" + txt_DownloadedBinary.Text;
+                string outputFilePath = Path.Combine(Path.GetDirectoryName(txt_FirmwarePath.Text), txt_DownloadedBinary.Text);
                 Flasher.StepWriteBinary(outputFilePath);
 
                 if (Flasher.VerifyBuffers())
