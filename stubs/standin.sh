@@ -14,7 +14,7 @@ case "${1:-}" in
     build_shim
     board="$here/Board/bin/Debug/net48/StandInBoard.exe"
     [ -f "$board" ] || dotnet build "$here/Board/Board.csproj" -nologo -v q >/dev/null
-    ( cd "$dir" && exec socat pty,link=COM7,raw,echo=0 EXEC:"mono $board" ) 2>>"$dir/standin.log" &
+    ( cd "$dir" && exec socat pty,link=COM7,raw,echo=0 EXEC:"mono $board" ) >/dev/null 2>>"$dir/standin.log" &
     echo $! > "$dir/standin.pid"
     for _ in $(seq 50); do [ -e "$dir/COM7" ] && break; sleep 0.1; done
     [ -e "$dir/COM7" ] || { echo "standin: COM7 did not appear" >&2; exit 1; }

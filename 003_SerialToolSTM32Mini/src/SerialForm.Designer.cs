@@ -81,7 +81,7 @@ namespace SerialTool_STM32Mini
             this.uC_Script1 = new MiniStm32NordaLor_CoreLibrary.Views.UC_Script();
             this.uC_StepperMotion1 = new MiniStm32NordaLor_CoreLibrary.Views_Ext.UC_StepperMotion();
             this.uC_RgbLed1 = new MiniStm32NordaLor_CoreLibrary.Views.UC_RgbLed();
-            this.uC_I2C_Slaves1 = new MiniStm32NordaLor_CoreLibrary.Views_Ext.UC_I2C_Slaves();
+            this.uC_I2C_Slaves1 = new MiniStm32NordaLor_CoreLibrary.Views.UC_GUI();
             this.uC_FlashLoaderStm321 = new FlashLibStm32Uart.UC_FlashLoaderStm32();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -939,7 +939,7 @@ namespace SerialTool_STM32Mini
         private MiniStm32NordaLor_CoreLibrary.Views.UC_Script uC_Script1;
         private MiniStm32NordaLor_CoreLibrary.Views.UC_I2C uC_I2C1;
         private System.Windows.Forms.TabPage TP_I2cSlaves;
-        private MiniStm32NordaLor_CoreLibrary.Views_Ext.UC_I2C_Slaves uC_I2C_Slaves1;
+        private MiniStm32NordaLor_CoreLibrary.Views.UC_GUI uC_I2C_Slaves1;
         private MiniStm32NordaLor_CoreLibrary.Views_Ext.UC_StepperMotion uC_StepperMotion1;
         private System.Windows.Forms.Timer timer_PollSerial;
         private System.Windows.Forms.CheckBox CHK_RS232_SkipShowTraffic;

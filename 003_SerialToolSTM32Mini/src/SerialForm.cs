@@ -1,5 +1,4 @@
 using MiniStm32NordaLor_CoreLibrary;
-using MiniStm32NordaLor_CoreLibrary.Model;
 using System;
 using System.Configuration;
 using System.Data;
@@ -836,7 +835,10 @@ namespace SerialTool_STM32Mini
         {
             _skipSerialPortEvents = tabControlMain.SelectedTab == TP_FlashLoader;
 
-            SP.ReceivedBytesThreshold = _skipSerialPortEvents ? 1000 : 1;
+            // Mono's SerialPort throws NotImplementedException here; the value only tunes
+            // DataReceived, which Mono never raises (the port is polled).
+            if (Type.GetType("Mono.Runtime") == null)
+                SP.ReceivedBytesThreshold = _skipSerialPortEvents ? 1000 : 1;
             SP.Parity = _skipSerialPortEvents ? System.IO.Ports.Parity.Even : System.IO.Ports.Parity.None;
         }
     }

@@ -30,7 +30,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
         {
             _board = miniStm32;
 
-            GuiFolder = Application.StartupPath+@"\GuiSetup";
+            GuiFolder = Path.Combine(Application.StartupPath, "GuiSetup");
             SetFolder(GuiFolder);
         }
 
@@ -209,7 +209,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 if (filenameOnly)
                 {
                     // path must be the filename_only
-                    path = this.GuiFolder + @"\" + path;
+                    path = Path.Combine(this.GuiFolder, path);
                     if (!System.IO.File.Exists(path))
                     {
                         MessageBox.Show("Gui file not found:\r\n" + path, "Load Gui File failed");

@@ -26,7 +26,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
 
             _script.Event_AddLog += this.AddLog;
 
-            string startFolder = Application.StartupPath + "\\scripts"; 
+            string startFolder = Path.Combine(Application.StartupPath, "scripts"); 
             SetScriptFolder(startFolder);
         }
 
