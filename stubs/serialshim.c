@@ -1,7 +1,8 @@
 /*
  * Stand-in for a serial port's modem lines (LD_PRELOAD shim): a pty, which stands in for the
  * board's COM port here, has no DTR/RTS/CTS lines and no parity, so Mono's SerialPort.Open fails
- * on it. Modem-line ioctls that fail with ENOTTY/EINVAL succeed on remembered bits, and tcsetattr
+ * on it. Modem-line ioctls that fail with ENOTTY/EINVAL succeed on remembered bits, the serial
+ * info ioctls that a non-standard baud rate needs succeed (a pty has no baud rate), and tcsetattr
  * that fails with EINVAL is retried without the parity bits.
  */
 #define _GNU_SOURCE
@@ -10,6 +11,8 @@
 #include <stdarg.h>
 #include <sys/ioctl.h>
 #include <termios.h>
+#include <string.h>
+#include <linux/serial.h>
 
 static int modem_bits = TIOCM_CTS | TIOCM_DSR | TIOCM_CD;
 
@@ -31,6 +34,8 @@ int ioctl(int fd, unsigned long request, ...)
     case TIOCMSET: modem_bits = *bits; return 0;
     case TIOCMBIS: modem_bits |= *bits; return 0;
     case TIOCMBIC: modem_bits &= ~*bits; return 0;
+    case TIOCGSERIAL: memset(arg, 0, sizeof(struct serial_struct)); return 0;
+    case TIOCSSERIAL: return 0;
     }
     return result;
 }

@@ -60,10 +60,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : List<DataPoint>
     {
+        internal Control Owner;
+
         public int AddXY(object xValue, double yValue)
         {
             double x = xValue is DateTime ? ((DateTime)xValue).ToOADate() : Convert.ToDouble(xValue);
             Add(new DataPoint { XValue = x, YValues = new[] { yValue } });
+            Owner?.Invalidate();
             return Count - 1;
         }
     }
@@ -85,6 +88,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class SeriesCollection : List<Series>
     {
+        readonly Control _owner;
+
+        internal SeriesCollection(Control owner) { _owner = owner; }
+
+        public new void Add(Series series)
+        {
+            series.Points.Owner = _owner;
+            base.Add(series);
+            _owner.Invalidate();
+        }
+
         public Series Add(string name)
         {
             var series = new Series(name);
@@ -99,11 +113,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             DoubleBuffered = true;
             BackColor = Color.White;
+            Series = new SeriesCollection(this);
         }
 
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
         public List<Legend> Legends { get; } = new List<Legend>();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public SeriesCollection Series { get; }
         public List<Title> Titles { get; } = new List<Title>();
         public Color BorderlineColor { get; set; }
         public ChartDashStyle BorderlineDashStyle { get; set; }
