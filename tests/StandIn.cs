@@ -14,6 +14,8 @@ namespace Tests
         readonly Process _socat;
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
         public string Port { get { return Path.Combine(Folder, "COM7"); } }
+        /// <summary>What the stand-in board logged (stderr): pins, LEDs, motion, I2C.</summary>
+        public readonly System.Collections.Concurrent.ConcurrentQueue<string> Log = new System.Collections.Concurrent.ConcurrentQueue<string>();
 
         /// <param name="device">what answers on the link; a silent one with "sleep 60"</param>
         public StandIn(string device = null)
@@ -26,6 +28,7 @@ namespace Tests
                 UseShellExecute = false,
                 RedirectStandardError = true,
             });
+            _socat.ErrorDataReceived += (sender, e) => { if (e.Data != null) Log.Enqueue(e.Data); };
             _socat.BeginErrorReadLine();
             for (int i = 0; i < 100 && !File.Exists(Port); i++) Thread.Sleep(50);
             if (!File.Exists(Port)) throw new Exception("stand-in link did not appear");
