@@ -171,6 +171,7 @@ namespace StandInBoard
         public string Set(byte code, byte[] a)
         {
             _commands++;
+            ModeSet = Mode_Set.NoRequest;
             int nr;
             switch (code)
             {

@@ -66,8 +66,9 @@ namespace StandInBoard
 
         public static void Main(string[] args)
         {
-            var link = new TextLink(new BoardModel());
             Stream input = Console.OpenStandardInput(), output = Console.OpenStandardOutput();
+            if (args.Contains("--hid")) { HidLink.Serve(input, output); return; }
+            var link = new TextLink(new BoardModel());
             int b;
             while ((b = input.ReadByte()) >= 0)
             {
