@@ -168,6 +168,11 @@ namespace Tests
             Assert.Contains("Tx8: A5 5A  -> A5 5A", Text(spi, "txt_hid_Spi1Rx"));
             Click(spi, "btn_hid_Spi1_ConfRead_Click");
             Assert.Contains("spiPort=2 Mode=0 Bits=8 Speed=5", Text(spi, "txt_hid_Spi1Rx"));
+
+            Click(spi, "btn_loop_Start_Click");
+            Pump(1200);
+            Click(spi, "btn_loop_stop_Click");
+            Assert.Contains("Changed -> 1000 1100 0000", Text(spi, "txt_loop_log"));
         }
 
         [Fact]
