@@ -223,6 +223,8 @@ namespace Tests
             var led = Get<UC_RgbLed>(_form, "uC_RgbLed1");
             Click(led, "Btn_RGB_SetcolorClick");
             Assert.True(BoardLogged("LED each: 100,100,100 0,100,0 100,0,0"));   // R and G swapped
+            Call(led, "PicBox_LEDMouseMove", new object(), new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Assert.True(BoardLogged("LED all 8: 5,255,0"));   // colour map, top left: red 255, green 5
             Click(led, "btn_RainBowLoop_Click");
             Assert.True(BoardLogged("LED rainbow"));
         }
