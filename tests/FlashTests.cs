@@ -82,7 +82,7 @@ namespace Tests
                 Assert.Contains("Cancelled", flasher.GetErrors());
             }
 
-            using (var silent = new StandIn("sleep 60"))
+            using (var silent = new StandIn("sleep 5"))
             using (var port = Port(silent))
             {
                 var flasher = new FlashStm32(port);

@@ -17,7 +17,7 @@ namespace Tests
         /// <summary>What the stand-in board logged (stderr): pins, LEDs, motion, I2C.</summary>
         public readonly System.Collections.Concurrent.ConcurrentQueue<string> Log = new System.Collections.Concurrent.ConcurrentQueue<string>();
 
-        /// <param name="device">what answers on the link; a silent one with "sleep 60"</param>
+        /// <param name="device">what answers on the link; a silent one with "sleep 5"</param>
         public StandIn(string device = null)
         {
             Directory.CreateDirectory(Folder);
