@@ -64,13 +64,14 @@ namespace FlashLibStm32Uart
         {
             if (EventReportProgress != null) EventReportProgress(total == 0 ? 100 : 100f * done / total);
             Application.DoEvents();
-            if (Cancel) Fail("Cancelled by user.");
+            if (Cancel) throw Fail("Cancelled by user.");
         }
 
+        /// <summary>Records the error for GetErrors and returns the exception to throw.</summary>
         private Exception Fail(string error)
         {
             _errors.Add(error);
-            throw new Exception(error);
+            return new Exception(error);
         }
 
         private void Open()
@@ -115,8 +116,8 @@ namespace FlashLibStm32Uart
         private void WaitAck(string what, int timeoutMs = 1000)
         {
             byte answer = Receive(1, timeoutMs)[0];
-            if (answer == NACK) Fail(what + ": NACK");
-            if (answer != ACK) Fail(string.Format("{0}: unexpected answer 0x{1:X2}", what, answer));
+            if (answer == NACK) throw Fail(what + ": NACK");
+            if (answer != ACK) throw Fail(string.Format("{0}: unexpected answer 0x{1:X2}", what, answer));
         }
 
         private static byte Xor(IEnumerable<byte> data)
@@ -169,7 +170,7 @@ namespace FlashLibStm32Uart
             Command(0x01, "Get Version");
             byte[] answer = Receive(4);
             Version = string.Format("{0}.{1}", answer[0] >> 4, answer[0] & 0x0F);
-            if (answer[3] != ACK) Fail("Get Version: NACK");
+            if (answer[3] != ACK) throw Fail("Get Version: NACK");
             Done();
         }
 
@@ -179,7 +180,7 @@ namespace FlashLibStm32Uart
             Command(0x02, "Get ID");
             int n = Receive(1)[0] + 1;
             byte[] pid = Receive(n + 1);
-            if (pid[n] != ACK) Fail("Get ID: NACK");
+            if (pid[n] != ACK) throw Fail("Get ID: NACK");
             ProductID = pid.Take(n).Aggregate(0, (id, b) => id << 8 | b);
             Done();
         }
