@@ -24,7 +24,7 @@ namespace Tests
                 var flasher = new FlashStm32(port) { PortStayOpen = true, IsDebugMessage = true };
                 string file = Path.Combine(standIn.Folder, "fw.bin");
                 var random = new Random(1);
-                File.WriteAllBytes(file, Enumerable.Range(0, 1500).Select(i => (byte)random.Next(256)).ToArray());
+                File.WriteAllBytes(file, Enumerable.Range(0, 1501).Select(i => (byte)random.Next(256)).ToArray());
                 float progress = 0;
                 flasher.EventReportProgress += p => progress = p;
 

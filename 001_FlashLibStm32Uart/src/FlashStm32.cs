@@ -234,7 +234,7 @@ namespace FlashLibStm32Uart
                 frame.Add(Xor(frame));
                 Send(frame.ToArray());
                 WaitAck("Write Memory data at 0x" + (Address + offset).ToString("X8"));
-                Progress(offset + block.Length, FileBuffer.Length);
+                Progress(Math.Min(offset + BlockSize, FileBuffer.Length), FileBuffer.Length);
             }
             Report(string.Format("Written: {0} bytes", FileBuffer.Length));
             Done();

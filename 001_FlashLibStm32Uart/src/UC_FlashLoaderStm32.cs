@@ -150,7 +150,6 @@ namespace FlashLibStm32Uart
             }
 
             Flasher.Address = addr & 0xFFFFFF00;
-            Flasher.PageSize = (Flasher.Address - Flasher.BaseAddress) / 256;
             txt_Address.Text = String.Format("0x{0:X8}", Flasher.Address);
         }
 
