@@ -89,7 +89,7 @@ namespace Tests
             Assert.Equal("[155]DONE: 00 05 11 22 ", _board.I2CWrite(0xA0, new byte[] { 0, 5, 0x11, 0x22 }).GetResponse(true));
             Assert.Equal("[155]DONE: 11 22 ", _board.I2CWriteRead(0xA0, 2, new byte[] { 0, 5 }).GetResponse(true));
             Assert.Equal("[155]DONE: 11 22 00 ", _board.I2CRead(0xA0, 3).GetResponse(true));
-            Assert.Equal("[155]DONE: 128 160 ", _board.I2CScanSlaves(4, 0).GetResponse(false));
+            Assert.Equal("[155]DONE: 128 160 ", _board.I2CScanSlaves(2, 0).GetResponse(false));
             Assert.StartsWith("[201]SLAVE_NAC", _board.I2CRead(0x50, 2).GetResponse(true));
 
             _model.DieTemperature = 30;

@@ -168,6 +168,11 @@ namespace Tests
             Assert.Contains("Tx8: A5 5A  -> A5 5A", Text(spi, "txt_hid_Spi1Rx"));
             Click(spi, "btn_hid_Spi1_ConfRead_Click");
             Assert.Contains("spiPort=2 Mode=0 Bits=8 Speed=5", Text(spi, "txt_hid_Spi1Rx"));
+            Get<TextBox>(spi, "txtSpiTransCnt8").Text = "5";   // more blocks than values: padded with 0
+            Get<TextBox>(spi, "txtSpiMasterTransData8").Text = "aa bb";
+            Enter(spi, "txtSpiMasterTransData8_KeyDown");
+            var miso = Get<DataGridView>(spi, "DGVSpiTrans8").Rows[1].Cells;
+            Assert.Equal("AA BB 00 00 00", string.Join(" ", Enumerable.Range(2, 5).Select(i => miso[i].Value)));
 
             Click(spi, "btn_loop_Start_Click");
             Pump(1200);
@@ -235,9 +240,9 @@ namespace Tests
             var gui = Get<UC_GUI>(_form, "uC_I2C_Slaves1");
             Assert.True(Directory.Exists(Path.Combine(Application.StartupPath, "GuiSetup")));
             string file = Path.Combine(_app.StandIn.Folder, "gui.txt");
-            File.WriteAllText(file, "READTIMER#False#\nDOUT#10:10#Lamp#A11#0#\nDIN#230:10#Button#B0#\nSDOUT#450:10#Relay#B12#A2#0\n" +
-                "POWER#10:120#Supply#B13#A3|0|0#\nAIN#230:120#Poti#A1#0#\nHTU21D#450:120#Climate#\nI2CRW#10:240#Reg#0xA0#0x0005|0|0x1234#\n" +
-                "I2CW#230:240#Write#0xA0#0x0010|0|0xBEEF#\nI2CR#450:240#Read#0xA0#0x0010|0#\nCOL#10:400#Led#2#255-128-0#\n");
+            File.WriteAllText(file, "READTIMER#False#\r\nDOUT#10:10#Lamp#A11#0#\r\nDIN#230:10#Button#B0#\r\nSDOUT#450:10#Relay#B12#A2#2\r\n" +
+                "POWER#10:120#Supply#B13#A3|0|0#\r\nAIN#230:120#Poti#A1#0#\r\nHTU21D#450:120#Climate#\r\nI2CRW#10:240#Reg#0xA0#0x0005|0|0x1234#\r\n" +
+                "I2CW#230:240#Write#0xA0#0x0010|0|0xBEEF#\r\nI2CR#450:240#Read#0xA0#0x0010|0#\r\nCOL#10:400#Led#2#255-128-0#\r\n");   // as written on Windows
             Assert.True(gui.LoadGuiFile(file, false));
             var panel = Get<Panel>(gui, "panel_items");
             Assert.Equal(10, panel.Controls.Count);
@@ -245,6 +250,7 @@ namespace Tests
             Click(gui, "tbtn_ReadAll_Click");
             Assert.True(BoardLogged("I2C 80 W E3"));
             Assert.True(BoardLogged("LED each: 0,0,0 0,0,0 128,255,0"));
+            Assert.True(BoardLogged("PIN B12 PinState_Out_PushPull_High"));   // SDOUT state read from the last field
         }
 
         [Fact]
@@ -256,9 +262,13 @@ namespace Tests
             string file = Path.Combine(_app.StandIn.Folder, "fw.bin");
             File.WriteAllBytes(file, Enumerable.Range(0, 2000).Select(i => (byte)(i * 7)).ToArray());
             Get<TextBox>(loader, "txt_FirmwarePath").Text = file;
+            Get<ComboBox>(loader, "cb_PageSize").SelectedItem = "1024";
+            Get<TextBox>(loader, "txt_Address").Text = "0x08000C00";
+            Enter(loader, "txt_Address_KeyDown");
             try
             {
                 Assert.True(loader.RunSingleSequence());
+                Assert.Contains("Erased pages 3..4", Text(loader, "txtLog"));
                 Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(_app.StandIn.Folder, "DownloadedBinary.bin")));
                 Get<TextBox>(loader, "txt_FirmwarePath").Text = Path.Combine(_app.StandIn.Folder, "missing.bin");
                 Assert.False(loader.RunSingleSequence());

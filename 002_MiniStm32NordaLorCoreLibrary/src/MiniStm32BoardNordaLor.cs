@@ -1251,7 +1251,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 string rx1 = OnEvent_Transmission_Text(sb.ToString()).TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 WaitForUartModeSet(Mode_Set.BusyI2CResponse);
-                rx1 = OnEvent_Transmission_Text(string.Format("#X{0}|{1},", i2C_expectedBytes, (byte)Mode_Get.GetI2c1Rx)).TrimEnd();
+                rx1 = OnEvent_Transmission_Text(string.Format("#X{0}|{1},", i2C_expectedBytes + 1, (byte)Mode_Get.GetI2c1Rx)).TrimEnd();
                 byte[] ret = ConvertHexLineToData(rx1, 1);
                 return ret;
 

@@ -783,7 +783,7 @@ namespace SerialTool_STM32Mini
             this.uC_ADC1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.uC_ADC1.Location = new System.Drawing.Point(3, 44);
             this.uC_ADC1.Name = "uC_ADC1";
-            this.uC_ADC1.Size = new System.Drawing.Size(3562, 3451);
+            this.uC_ADC1.Size = new System.Drawing.Size(737, 571);
             this.uC_ADC1.TabIndex = 81;
             // 
             // uC_SPI1

@@ -218,7 +218,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 }
            
                 StreamReader sr = new StreamReader(path);
-                string[] allLines = sr.ReadToEnd().Split('\n');
+                string[] allLines = sr.ReadToEnd().Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
                 sr.Close();
 
                 

@@ -233,7 +233,7 @@ public class UC_RgbLed : UserControl
 
       if (x0 < 0 || y0 < 0)
         return;
-      if (x0 > 310 || y0 > 255)
+      if (x0 >= 310 || y0 > 255)
         return;
 
       var color = colmap.GetPixel(x0, y0);

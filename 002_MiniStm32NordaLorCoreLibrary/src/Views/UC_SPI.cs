@@ -491,7 +491,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
 
                 // Transmit:
                 string[] c = txtSpiMasterTransData8.Text.TrimEnd().Split(' ');
-                byte[] txArray = new byte[c.Length];
+                byte[] txArray = new byte[blocks];
 
                 // first row: MOSI (send)
                 for (int i = 0; i < blocks; i++)
@@ -585,7 +585,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
 
                 // Transmit:
                 string[] c = txtSpiMasterTransData16.Text.TrimEnd().Split(' ');
-                ushort[] txArray = new ushort[c.Length];
+                ushort[] txArray = new ushort[blocks];
 
                 // first row: MOSI (send)
                 for (int i = 0; i < blocks; i++)
@@ -678,7 +678,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
 
                 // Transmit:
                 string[] c = txtSpiMasterTransData32.Text.TrimEnd().Split(' ');
-                UInt32[] txArray = new UInt32[c.Length];
+                UInt32[] txArray = new UInt32[blocks];
 
                 // first row: MOSI (send)
                 for (int i = 0; i < blocks; i++)
