@@ -506,8 +506,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                     v = Convert.ToUInt32(c[i], 16);
                     DGVSpiTrans8.Rows[tableRow].Cells[i + 2].Value = v.ToString("x02");
 
-                    if (i < txArray.Length)
-                        txArray[i] = (byte)v;
+                    txArray[i] = (byte)v;
                 }
 
                 // Transmission
@@ -600,8 +599,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                     v = Convert.ToUInt32(c[i], 16);
                     DGVSpiTrans16.Rows[tableRow].Cells[i + 2].Value = v.ToString("x04");
 
-                    if (i < txArray.Length)
-                        txArray[i] = (ushort)v;
+                    txArray[i] = (ushort)v;
                 }
 
                 // Transmission
@@ -693,8 +691,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                     v = Convert.ToUInt32(c[i], 16);
                     DGVSpiTrans32.Rows[tableRow].Cells[i + 2].Value = v.ToString("x08");
 
-                    if (i < txArray.Length)
-                        txArray[i] = (UInt32)v;
+                    txArray[i] = (UInt32)v;
                 }
 
                 // Transmission
