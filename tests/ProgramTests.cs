@@ -251,6 +251,19 @@ namespace Tests
             Assert.True(BoardLogged("I2C 80 W E3"));
             Assert.True(BoardLogged("LED each: 0,0,0 0,0,0 128,255,0"));
             Assert.True(BoardLogged("PIN B12 PinState_Out_PushPull_High"));   // SDOUT state read from the last field
+
+            var before = panel.Controls.Cast<Control>().ToArray();
+            Get<ComboBox>(gui, "cb_ItemType").SelectedIndex = 0;   // DOUT
+            Get<TextBox>(gui, "txt_ItemPin").Text = "x";
+            var closeError = new System.Windows.Forms.Timer { Interval = 300 };
+            closeError.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal)?.Close();
+            closeError.Start();
+            Click(gui, "btn_ItemAdd_Click");   // refused pin: its message box, and the items stay in their order
+            closeError.Stop();
+            Assert.Equal(before, panel.Controls.Cast<Control>());
+            Get<TextBox>(gui, "txt_ItemPin").Text = "B12";
+            Click(gui, "btn_ItemAdd_Click");
+            Assert.Equal(before, panel.Controls.Cast<Control>().Skip(1));   // the new item in front
         }
 
         [Fact]

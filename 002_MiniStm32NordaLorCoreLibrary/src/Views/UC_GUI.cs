@@ -152,8 +152,8 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
         {
             string sItem = cb_ItemType.SelectedItem.ToString().Split('|')[0].TrimEnd();
             string[] para = { sItem, string.Format("{0}:{1}", 100, panel_items.Height / 2), txt_ItemLabel.Text, txt_ItemPin.Text, txt_secondParameter.Text };
-            AddGuiItem(para);
-            panel_items.Controls.SetChildIndex(panel_items.Controls[(panel_items.Controls.Count-1)], 0);
+            if (AddGuiItem(para))
+                panel_items.Controls.SetChildIndex(panel_items.Controls[(panel_items.Controls.Count-1)], 0);
         }
 
         /// <summary>
