@@ -57,8 +57,11 @@ namespace Tests
 
             _sent.Clear();
             _script.Execute("I2C:W,40,01,02,");
-            Assert.Equal("#S4|24,64,2,1,2,", _sent[0]);
+            Assert.Equal("#S5|24,64,2,1,2,", _sent[0]);   // code, address, count and both bytes
             Assert.Equal("I2C(2): 64,1,2, -> [155]DONE: 01 02 ", log[1]);
+            _sent.Clear();
+            _script.Execute("I2C:W,40,01,02");   // without the trailing comma: the last byte too
+            Assert.Equal("#S5|24,64,2,1,2,", _sent[0]);
         }
     }
 }

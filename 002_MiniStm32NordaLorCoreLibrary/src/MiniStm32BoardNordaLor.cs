@@ -670,7 +670,7 @@ namespace MiniStm32NordaLor_CoreLibrary
             case ConnectionType.Undefined:
                 byte high = (byte)((wait >> 8) & 0xFF);
                 byte low = (byte)(wait & 0xFF);
-                string txt = OnEvent_Transmission_Text(string.Format("#S5|20,{0},{1},{2},{3},{4},{5},",
+                string txt = OnEvent_Transmission_Text(string.Format("#S7|20,{0},{1},{2},{3},{4},{5},",
                     spiport, mode, bits, speed, high, low)).TrimEnd();
                 if (txt.EndsWith("!")) throw new Exception(txt);
                 break;
@@ -784,8 +784,8 @@ namespace MiniStm32NordaLor_CoreLibrary
                 int index = 3;
                 for (int n = 0; n < txArray.Length; n++)
                 {
-                    buffy[index++] = txArray[n];
                     if (index == ByteArraySizeHid) throw new Exception(string.Format("to much tx data... Max({0}).", ByteArraySizeHid));
+                    buffy[index++] = txArray[n];
                 }
 
                 HidRxArray = null;
@@ -845,9 +845,9 @@ namespace MiniStm32NordaLor_CoreLibrary
                 index = 3;
                 for (int n = 0; n < txArray.Length; n++)
                 {
+                    if (index == ByteArraySizeHid) throw new Exception(string.Format("to much tx data... Max({0}).", ByteArraySizeHid));
                     buffy[index++] = (byte)((txArray[n] & 0xFF00) >> 8);
                     buffy[index++] = (byte)(txArray[n] & 0xFF);
-                    if (index == ByteArraySizeHid) throw new Exception(string.Format("to much tx data... Max({0}).", ByteArraySizeHid));
                 }
 
                 HidRxArray = null;
@@ -919,11 +919,11 @@ namespace MiniStm32NordaLor_CoreLibrary
                 index = 3;
                 for (int n = 0; n < txArray.Length; n++)
                 {
+                    if (index == ByteArraySizeHid) throw new Exception(string.Format("to much tx data... Max({0}).", ByteArraySizeHid));
                     buffy[index++] = (byte)((txArray[n] & 0xFF000000) >> 24);
                     buffy[index++] = (byte)((txArray[n] & 0xFF0000) >> 16);
                     buffy[index++] = (byte)((txArray[n] & 0xFF00) >> 8);
                     buffy[index++] = (byte)(txArray[n] & 0xFF);
-                    if (index == ByteArraySizeHid) throw new Exception(string.Format("to much tx data... Max({0}).", ByteArraySizeHid));
                 }
 
                 HidRxArray = null;
@@ -1061,7 +1061,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         {
             case ConnectionType.Undefined:
                 sb.Clear();
-                sb.Append(string.Format("#S{0}|{1},{2},{3},", txArray.Length + 2, (byte)Instruction.I_I2C1_WRITE, address, txArray.Length));
+                sb.Append(string.Format("#S{0}|{1},{2},{3},", txArray.Length + 3, (byte)Instruction.I_I2C1_WRITE, address, txArray.Length));
                 for (int n = 0; n < txArray.Length; n++)
                 {
                     sb.Append(string.Format("{0},", txArray[n]));
@@ -1081,8 +1081,8 @@ namespace MiniStm32NordaLor_CoreLibrary
                 int index = 3;
                 for (int n = 0; n < txArray.Length; n++)
                 {
-                    buffy[index++] = txArray[n];
                     if (index == ByteArraySizeHid) throw new Exception(string.Format("to much tx data... Max({0}).", ByteArraySizeHid));
+                    buffy[index++] = txArray[n];
                 }
 
                 HidRxArray = null;
@@ -1226,8 +1226,8 @@ namespace MiniStm32NordaLor_CoreLibrary
                 int index = 4;
                 for (int n = 0; n < txArray.Length; n++)
                 {
-                    buffy[index++] = txArray[n];
                     if (index == ByteArraySizeHid) throw new Exception(string.Format("to much tx data... Max({0}).", ByteArraySizeHid));
+                    buffy[index++] = txArray[n];
                 }
 
                 HidRxArray = null;
@@ -1722,7 +1722,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         {
             case ConnectionType.Undefined:
 
-                string rx1 = OnEvent_Transmission_Text(string.Format("#S6|7,{0},{1},{2},{3},255,{4},{5},{6},{7},{8},", 
+                string rx1 = OnEvent_Transmission_Text(string.Format("#S12|7,{0},{1},{2},{3},255,{4},{5},{6},{7},{8},", 
                     LRHigh,LRLow,toutHigh,toutLow,
                     mode,
                     UDHigh,UDLow,FocHigh,FocLow)).TrimEnd();

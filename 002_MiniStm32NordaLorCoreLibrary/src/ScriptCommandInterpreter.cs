@@ -478,14 +478,14 @@ namespace MiniStm32NordaLor_CoreLibrary
 
             parameter = parameter.Remove(0, 2); // remove "Type,"
 
-            string[] parts = parameter.TrimEnd().Split(',');
+            string[] parts = parameter.TrimEnd().TrimEnd(',').Split(',');
             byte[] txValue = new byte[parts.Length];
 
             StringBuilder sbTxValue = new StringBuilder();
             
-            // Every entry is a hex byte, so counts are hex too. Empty entries, such as one after a
-            // trailing comma, are skipped and stay 0 in txValue. The log lists the values in
-            // decimal.
+            // Every entry is a hex byte, so counts are hex too. The trailing comma that UC_Script
+            // appends is trimmed; other empty entries are skipped and stay 0 in txValue. The log
+            // lists the values in decimal.
             for (int i = 0; i < txValue.Length; i++)
             {
                 if (parts[i].Length == 0)
@@ -506,10 +506,9 @@ namespace MiniStm32NordaLor_CoreLibrary
 
             if (type == 2)
             {
-                // The data is the entries after the address, minus one. So "W,50,01,02," (with a
-                // trailing comma) gives entries 50, 01, 02 and an empty one, and sends 01 02 to
-                // address 0x50.
-                byte[] writeData = new byte[txValue.Length - 2];
+                // The data is the entries after the address. So "W,50,01,02," (with or without
+                // the trailing comma) sends 01 02 to address 0x50.
+                byte[] writeData = new byte[txValue.Length - 1];
                 Array.Copy(txValue, 1, writeData, 0, writeData.Length);
                 resp = _board.I2CWrite((byte)txValue[0],writeData);
             }

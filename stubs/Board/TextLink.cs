@@ -1,6 +1,7 @@
 /*
  * Stand-in board's serial side: the firmware's text protocol ("#X<n>|<code>,<args>," gets,
- * "#S<n>|<code>,<args>," sets, each ended by '\r') and, after a lone 0x7F, the ROM bootloader.
+ * "#S<n>|<code>,<args>," sets of n fields, each ended by '\r') and, after a lone 0x7F, the ROM
+ * bootloader.
  */
 using System;
 using System.IO;
@@ -45,7 +46,8 @@ namespace StandInBoard
                 }
                 if (type == 'S')
                 {
-                    string error = Board.Set(values[0], values.Skip(1).ToArray());
+                    // as the firmware: only the <n> fields that the header declares count
+                    string error = Board.Set(values[0], values.Skip(1).Take(n - 1).ToArray());
                     return error == null ? string.Format("#S|{0}\r", values[0]) : string.Format("#E|{0} {1}!\r", values[0], error);
                 }
             }
