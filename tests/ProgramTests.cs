@@ -200,7 +200,7 @@ namespace Tests
         {
             Click(Get<UC_SPI>(_form, "uC_SPI1"), "btn_hid_Spi1_ConfWrite_Click");
             var script = Get<UC_Script>(_form, "uC_Script1");
-            Get<TextBox>(script, "txtScriptContent").Text = "SPITARGET:1\nSPI8:D,10,20\nSLEEP:50\nLED:255,0,16,8 #red\nDOUT:OP,B3,H\nI2C:R,A0,02\nBLINK:1\n";
+            Get<TextBox>(script, "txtScriptContent").Text = "SPITARGET:1\nSPI8:D,10,20\nSLEEP:50\nLED:255,0,16,8 #red\n   # indented comment\nDOUT:OP,B3,H\nI2C:R,A0,02\nBLINK:1\n";
             Click(script, "btnScriptFileToItems_Click");
             Click(script, "btnScriptRun_Click");
             Pump(2500);

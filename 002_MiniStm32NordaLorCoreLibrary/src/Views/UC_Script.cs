@@ -95,7 +95,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                     cmd = line.Remove(pos, line.Length - pos);
                 }
 
-                if (cmd.Length < 3)
+                if (cmd.Trim().Length < 3)
                 {
                     continue;
                 }
@@ -112,6 +112,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
         int ScriptCurrentIndex = 0;
         int ScriptLastIndex = 0;
         bool isScriptBusy = false;
+        int ScriptRun = 0;   // counts the runs, so that a SLEEP of a stopped run leaves the next alone
 
         private string GetCurrentCmd()
         {
@@ -147,6 +148,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
             }
 
             isScriptBusy = false;
+            ScriptRun++;
             ScriptLastIndex = listBox_ScriptItems.Items.Count - 1;
 
             AddLog("Begin Script", Color.DimGray);
@@ -346,7 +348,8 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                     btnScriptRun.Refresh();
                     
 
-                    System.Threading.Thread t = new System.Threading.Thread(() => GuiCmd_SLEEP(ScriptCurrentCmd));
+                    int run = ScriptRun;
+                    System.Threading.Thread t = new System.Threading.Thread(() => GuiCmd_SLEEP(ScriptCurrentCmd, run));
                     t.Start();
                     return;
                 }
@@ -385,7 +388,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
             AddLog("MSGBOX->continue.", Color.Green);
         }
 
-        private void GuiCmd_SLEEP(string parameter)
+        private void GuiCmd_SLEEP(string parameter, int run)
         {
             int val = 1;
             if (!int.TryParse(parameter.Remove(0, "SLEEP:".Length), out val))
@@ -393,6 +396,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 AddLog("cannot parse '" + parameter + "' to an int.");
             }
             Thread.Sleep(val);
+            if (run != ScriptRun) return;
 
             ScriptCurrentIndex++;
             isScriptBusy = false;
