@@ -149,6 +149,9 @@ namespace Tests
             Assert.Equal(2, grid.Rows.Count);
             var chart = Get<System.Windows.Forms.DataVisualization.Charting.Chart>(adc, "chart1");
             Assert.Equal(2, chart.Series[0].Points.Count);
+            Get<TextBox>(adc, "txt_Adc_ReadAllPins").Text = "A1,B12";   // the same pins without the last comma
+            Click(_form, "btn_Adc_ReadAll_Click");
+            Assert.Equal(3, chart.Series[0].Points.Count);
             Click(adc, "btn_read_PinCfg_Click");
             Assert.StartsWith("2,A1,BC,", Text(adc, "txt_readPinCfg"));
         }

@@ -162,7 +162,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
             }
             for (int i = 0; i < pins.Length; i++)
             {
-                if (string.IsNullOrEmpty(pins[i])) continue;
+                if (pins[i].Length < 2) continue;   // as AdcReadDynamic skips it
                 var serie = new Series(string.Format("{0}|{1}", i, pins[i]))
                 {
                     ChartType = SeriesChartType.Line,
@@ -196,7 +196,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 _board.IsBusy = true;
                 dgv_Adc_All.Rows.Clear();
                 string[] pinList = inputPins.Split(',');
-                if (chart1.Series.Count != (pinList.Length - 1))
+                if (chart1.Series.Count != Array.FindAll(pinList, pin => pin.Length >= 2).Length)
                 {
                     GraphClear(pinList);
                 }
