@@ -70,7 +70,7 @@ namespace Tests
             Call(owner, handler, new object(), EventArgs.Empty);
         }
 
-        static void Enter(object owner, string handler)
+        internal static void Enter(object owner, string handler)
         {
             Call(owner, handler, new object(), new KeyEventArgs(Keys.Return));
         }
@@ -181,6 +181,9 @@ namespace Tests
             Pump(1200);
             Click(spi, "btn_loop_stop_Click");
             Assert.Contains("Changed -> 1000 1100 0000", Text(spi, "txt_loop_log"));
+            Get<TextBox>(spi, "txt_loop_blocks").Text = "";
+            Click(spi, "timer_loop_Tick");   // an empty block count is logged, not thrown
+            Assert.Contains("Changed -> Ex: ", Text(spi, "txt_loop_log"));
         }
 
         [Fact]

@@ -184,6 +184,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 if (ret == null)
                 {
                     txt_hid_Spi1Rx.AppendText("<NULL>\r\n");
+                    _board.IsBusy = false;
                     return;
                 }
 
@@ -236,6 +237,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 if (ret == null)
                 {
                     txt_hid_Spi1Rx.AppendText("<NULL>\r\n");
+                    _board.IsBusy = false;
                     return;
                 }
 
@@ -288,6 +290,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 if (ret == null)
                 {
                     txt_hid_Spi1Rx.AppendText("<NULL>\r\n");
+                    _board.IsBusy = false;
                     return;
                 }
 
@@ -512,7 +515,10 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 // Transmission
                 byte[] spiResponse = _board.TransmissionSpi8(sel, blocks, txArray);
                 if (spiResponse == null)
+                {
+                    _board.IsBusy = false;
                     return;
+                }
 
                 // second row: MISO (receive)
                 for (int i = 0; i < spiResponse.Length; i++)
@@ -606,7 +612,10 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 ushort[] spiResponse = _board.TransmissionSpi16(sel, blocks, txArray);
 
                 if (spiResponse == null)
+                {
+                    _board.IsBusy = false;
                     return;
+                }
                 // second row: MISO (receive)
                 for (int i = 0; i < spiResponse.Length; i++)
                 {
@@ -697,7 +706,10 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 // Transmission
                 UInt32[] spiResponse = _board.TransmissionSpi32(sel, blocks, txArray);
                 if (spiResponse == null)
+                {
+                    _board.IsBusy = false;
                     return;
+                }
 
                 // second row: MISO (receive)
                 for (int i = 0; i < spiResponse.Length; i++)
@@ -910,12 +922,19 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
         {
             string response = "";
 
-            if (rad_loop_8bit.Checked)
-                response = LoopTransmisssion_8(command);
-            if (rad_loop_16bit.Checked)
-                response = LoopTransmisssion_16(command);
-            if (rad_loop_32bit.Checked)
-                response = LoopTransmisssion_32(command);
+            try
+            {
+                if (rad_loop_8bit.Checked)
+                    response = LoopTransmisssion_8(command);
+                if (rad_loop_16bit.Checked)
+                    response = LoopTransmisssion_16(command);
+                if (rad_loop_32bit.Checked)
+                    response = LoopTransmisssion_32(command);
+            }
+            catch (Exception ex)
+            {
+                response = "Ex: " + ex.Message;
+            }
 
             if (rad_loop_RxFilter_ShowAll.Checked)
             {
@@ -1029,7 +1048,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 throw new Exception("Not enough ADC entries, got only '" + string.Join(",", adc) + "'");
             dgv_SignalState.Rows.Add("B13", "B0", "SPI2 CLK", adc[0], adc[2], adc[1], adc[3]);
             dgv_SignalState.Rows.Add("B14", "A7", "SPI2 MISO", adc[4], adc[6], adc[5], adc[7]);
-            dgv_SignalState.Rows.Add("B13", "B0", "SPI2 MOSI", adc[8], adc[10], adc[9], adc[11]);
+            dgv_SignalState.Rows.Add("B15", "B0", "SPI2 MOSI", adc[8], adc[10], adc[9], adc[11]);
 
 
             _board.SetSensedMasterSignalCheck(1, Mode_Set.AdcMaSenseDone2);
