@@ -80,6 +80,16 @@ namespace Tests
             return Get<Control>(owner, control).Text;
         }
 
+        /// <summary>Runs the action while a short timer closes each message box that it shows.</summary>
+        static void ClosingMessageBoxes(Action action)
+        {
+            var close = new System.Windows.Forms.Timer { Interval = 300 };
+            close.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal)?.Close();
+            close.Start();
+            action();
+            close.Stop();
+        }
+
         bool BoardLogged(string text)
         {
             Pump(300);
@@ -258,14 +268,18 @@ namespace Tests
             Assert.True(BoardLogged("LED each: 0,0,0 0,0,0 128,255,0"));
             Assert.True(BoardLogged("PIN B12 PinState_Out_PushPull_High"));   // SDOUT state read from the last field
 
+            var climate = panel.Controls.OfType<MiniStm32NordaLor_CoreLibrary.Components.SubUC_TSens_HTU21D>().Single();
+            string reading = Text(climate, "txt_value_Temp");
+            Click(_form, "BTN_RS232_Open_Click");   // port closed: no reading
+            Click(climate, "btn_read_Click");
+            Click(_form, "BTN_RS232_Open_Click");
+            Assert.Equal(reading, Text(climate, "txt_value_Temp"));
+            Assert.Equal(System.Drawing.Color.Fuchsia, Get<TextBox>(climate, "txt_value_Temp").BackColor);
+
             var before = panel.Controls.Cast<Control>().ToArray();
             Get<ComboBox>(gui, "cb_ItemType").SelectedIndex = 0;   // DOUT
             Get<TextBox>(gui, "txt_ItemPin").Text = "x";
-            var closeError = new System.Windows.Forms.Timer { Interval = 300 };
-            closeError.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal)?.Close();
-            closeError.Start();
-            Click(gui, "btn_ItemAdd_Click");   // refused pin: its message box, and the items stay in their order
-            closeError.Stop();
+            ClosingMessageBoxes(() => Click(gui, "btn_ItemAdd_Click"));   // refused pin: its message box, and the items stay in their order
             Assert.Equal(before, panel.Controls.Cast<Control>());
             Get<TextBox>(gui, "txt_ItemPin").Text = "B12";
             Click(gui, "btn_ItemAdd_Click");

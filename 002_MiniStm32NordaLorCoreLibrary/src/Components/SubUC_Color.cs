@@ -2,7 +2,7 @@
  * Holds one LED index and one colour, sends either that colour or all-zero channels for that index
  * to the board, and saves both as a text line. The constructor and SetSetting fill the boxes from
  * a settings line, and GetSetting writes them back. Each button first re-reads the index box
- * through RefreshLedIndex. It then writes the three channel arrays and calls SetRgbLed_MultiColor.
+ * through RefreshLedIndex and fails on an index that does not parse. It then writes the three channel arrays and calls SetRgbLed_MultiColor.
  * The colour is kept only as label_color's background, which the colour dialog changes.
  */
 using System;
@@ -71,24 +71,26 @@ namespace MiniStm32NordaLor_CoreLibrary.Components
             catch (Exception){}            
         }
 
-        private void RefreshLedIndex()
+        private bool RefreshLedIndex()
         {
             try
             {
                 // A fuchsia box marks an index that failed to parse.
                 _ledIndex = int.Parse(txt_LedIndex.Text);
                 txt_LedIndex.BackColor = Color.White;
+                return true;
             }
             catch (Exception)
             {
                 txt_LedIndex.BackColor = Color.Fuchsia;
+                return false;
             }
         }
         private void btn_Set_Low_Click(object sender, EventArgs e)
         {
             try
             {                
-                RefreshLedIndex();
+                if (!RefreshLedIndex()) throw new FormatException(txt_LedIndex.Text);
                 // All three channels of the chosen index are zeroed before the board call pushes
                 // the arrays; a failure anywhere turns the button fuchsia, and a success resets
                 // it.
@@ -111,7 +113,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Components
             try
             {
                 
-                RefreshLedIndex();
+                if (!RefreshLedIndex()) throw new FormatException(txt_LedIndex.Text);
                 _board.ledR[_ledIndex] = label_color.BackColor.R;
                 _board.ledG[_ledIndex] = label_color.BackColor.G;
                 _board.ledB[_ledIndex] = label_color.BackColor.B;

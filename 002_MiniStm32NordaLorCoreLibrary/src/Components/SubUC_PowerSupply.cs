@@ -65,8 +65,9 @@ namespace MiniStm32NordaLor_CoreLibrary.Components
                 _pininfoIn.EnumPinMode = PinMode.IA_In_Analog;
                 cb_ValueType.SelectedIndex = int.Parse(subInfo[1]);
 
-                // For "0" or unknown text no case matches, so the buttons keep their current
-                // colours. The pin is not driven here.
+                // For "0" or unknown text no case matches, so both buttons stay cleared. The pin is
+                // not driven here.
+                ResetPins();
                 switch (subInfo[2])
                 {
                     case "1":

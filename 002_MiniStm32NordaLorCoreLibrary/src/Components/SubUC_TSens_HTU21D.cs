@@ -65,10 +65,9 @@ namespace MiniStm32NordaLor_CoreLibrary.Components
             {
                 txt_value_Temp.BackColor = Color.Fuchsia;
                 txt_value_Hum.BackColor = Color.Fuchsia;
+                // A failed reading has no values: Read keeps the last ones and the error colour.
+                throw;
             }
-
-            // Reached only after a failure, and returns zeros for both values.
-            return new float[] { 0, 0 };
         }
 
 

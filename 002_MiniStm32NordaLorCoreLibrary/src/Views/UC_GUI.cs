@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Text;
 using MiniStm32NordaLor_CoreLibrary.Components;
 
@@ -177,16 +178,18 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
             if (!outFile.EndsWith(".txt")) outFile += ".txt";
             try
             {
-                StreamWriter sw = new StreamWriter(outFile);
-                sw.WriteLine("# all lines starting with '#' will be ignored (comments)");
-                sw.WriteLine("########################");
-                sw.WriteLine("READTIMER#"+chk_read_timer.Checked.ToString()+"#");
-                foreach(object o in panel_items.Controls)
+                using (StreamWriter sw = new StreamWriter(outFile))
                 {
-                    var item = o as iSubUcItems;
-                    sw.WriteLine(item.GetSetting());
+                    sw.WriteLine("# all lines starting with '#' will be ignored (comments)");
+                    sw.WriteLine("########################");
+                    sw.WriteLine("READTIMER#"+chk_read_timer.Checked.ToString()+"#");
+                    foreach(object o in panel_items.Controls)
+                    {
+                        var item = o as iSubUcItems;
+                        sw.WriteLine(item.GetSetting());
+                    }
+                    sw.Close();
                 }
-                sw.Close();
 
                 MessageBox.Show("Saved: " + outFile, "Saved...");
             }
@@ -222,6 +225,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 sr.Close();
 
                 
+                foreach (Control item in panel_items.Controls.Cast<Control>().ToArray()) item.Dispose();
                 panel_items.Controls.Clear();
 
                 bool temp_readtimer = false;
@@ -405,7 +409,10 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
         private void tbtn_ClearAll_Click(object sender, EventArgs e)
         {
             if(DialogResult.Yes==MessageBox.Show("Clear all items?", "Gui Items", MessageBoxButtons.YesNo))
+            {
+                foreach (Control item in panel_items.Controls.Cast<Control>().ToArray()) item.Dispose();
                 panel_items.Controls.Clear();
+            }
         }
 
         /// <summary>
@@ -415,6 +422,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
         {
             if(_selectedItem== null) return;
             panel_items.Controls.Remove(_selectedItem);
+            _selectedItem.Dispose();
             _selectedItem = null;
         }
 

@@ -266,10 +266,9 @@ public class UC_RgbLed : UserControl
     void Ben_LEDOffClick(object sender, EventArgs e)
     {
 
-      WaitforBusy(3);
-
       try
       {
+        WaitforBusy(3);
         _board.SetRgbLedOff((int)num_RGB_LEDs.Value);
 
       }

@@ -354,8 +354,8 @@ public class DpsPowerSupplyControl : UserControl {
 
    private void UpdateSetValues() {
       try {
-         UInt16 volt = (UInt16)((float)num_DPS_SetVolt.Value / 0.01f);
-         UInt16 curr = (UInt16)((float)num_DPS_SetCurr.Value / 0.001f);
+         UInt16 volt = (UInt16)Math.Round((float)num_DPS_SetVolt.Value / 0.01f);
+         UInt16 curr = (UInt16)Math.Round((float)num_DPS_SetCurr.Value / 0.001f);
 
          WriteMultipleRegisters(0x00, new[] { volt, curr });
       } catch (Exception ex) {
@@ -601,6 +601,7 @@ public class DpsPowerSupplyControl : UserControl {
 
       // rad_conn_DirectSerial
       this.rad_conn_DirectSerial.AutoSize                = true;
+      this.rad_conn_DirectSerial.Enabled                 = false;
       this.rad_conn_DirectSerial.Location                = new Point(6, 42);
       this.rad_conn_DirectSerial.Name                    = "rad_conn_DirectSerial";
       this.rad_conn_DirectSerial.Size                    = new Size(80, 17);
