@@ -123,6 +123,19 @@ namespace Tests
             Assert.True(Get<System.IO.Ports.SerialPort>(_form, "SP").DtrEnable);
             Click(_form, "BTN_RS232_Clear_Click");
             Assert.Equal("", Text(_form, "TXTR_Text"));
+
+            var port = Get<System.IO.Ports.SerialPort>(_form, "SP");
+            Click(_form, "BTN_RS232_Open_Click");   // close
+            Get<TextBox>(_form, "txt_rs232_baud").Text = "x";
+            ClosingMessageBoxes(() =>
+            {
+                Click(_form, "btn_rs232_refresh_Click");   // refused baud: the port list stays empty
+                Click(_form, "BTN_RS232_Open_Click");      // with no port chosen: scans again
+            });
+            Assert.False(port.IsOpen);
+            Get<TextBox>(_form, "txt_rs232_baud").Text = "115200";
+            Click(_form, "btn_rs232_refresh_Click");
+            Assert.True(port.IsOpen);
         }
 
         [Fact]

@@ -120,7 +120,7 @@ namespace SerialTool_STM32Mini
         {
             try
             {
-                return System.Configuration.ConfigurationManager.AppSettings[nameOf_AppConfig_Entry];
+                return System.Configuration.ConfigurationManager.AppSettings[nameOf_AppConfig_Entry] ?? defaultValue;
             }
             catch (Exception ex)
             {
@@ -202,6 +202,7 @@ namespace SerialTool_STM32Mini
             {
                 LogRs232_AppedTime(direction.Rx_Get);
                 LogRs232_AppedText("SP_PinChanged: " + e.ToString(), Color.DarkMagenta);
+                Pin_Changed();
             }
         }
 
@@ -575,10 +576,10 @@ namespace SerialTool_STM32Mini
 
         private void BTN_RS232_Open_Click(object sender, EventArgs e)
         {
-            if (!CB_RS232_Port.SelectedItem.ToString().StartsWith("COM"))
+            if (!Convert.ToString(CB_RS232_Port.SelectedItem).StartsWith("COM"))
             {
                 btn_rs232_refresh_Click(null, null);
-                if (!CB_RS232_Port.SelectedItem.ToString().StartsWith("COM"))
+                if (!Convert.ToString(CB_RS232_Port.SelectedItem).StartsWith("COM"))
                     return;
             }
 
@@ -704,14 +705,14 @@ namespace SerialTool_STM32Mini
 
         private void txt_generic_send_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyData != System.Windows.Forms.Keys.Return)
+                return;
+
             if (!SP.IsOpen)
             {
                 LogRs232_AppedTextOnly("Port not open...", System.Drawing.Color.Gray);
                 return;
             }
-
-            if (e.KeyData != System.Windows.Forms.Keys.Return)
-                return;
             e.SuppressKeyPress = true;
 
             string txMSG = "#" + txt_generic_Type.Text;
