@@ -2,8 +2,9 @@
  * Holds one LED index and one colour, sends either that colour or all-zero channels for that index
  * to the board, and saves both as a text line. The constructor and SetSetting fill the boxes from
  * a settings line, and GetSetting writes them back. Each button first re-reads the index box
- * through RefreshLedIndex and fails on an index that does not parse. It then writes the three channel arrays and calls SetRgbLed_MultiColor.
- * The colour is kept only as label_color's background, which the colour dialog changes.
+ * through RefreshLedIndex and fails on an index that does not parse. It then writes the three
+ * channel arrays and calls SetRgbLed_MultiColor. The colour is kept only as label_color's
+ * background, which the colour dialog changes.
  */
 using System;
 using System.Windows.Forms;
