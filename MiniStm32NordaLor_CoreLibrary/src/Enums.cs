@@ -6,9 +6,8 @@ namespace MiniStm32NordaLor_CoreLibrary
 {
     public enum ConnectionType
     {
-        Undefined = 0,
-        /// <summary>The text protocol over the serial port, handled by the Undefined cases.</summary>
-        UART = Undefined,
+        /// <summary>The text protocol over the serial port.</summary>
+        UART = 0,
         USB_HID = 1,
     }
 

@@ -24,7 +24,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 		}
 	}
 
-	public ConnectionType Connection = ConnectionType.Undefined;
+	public ConnectionType Connection = ConnectionType.UART;
 
     private StringBuilder sb = new StringBuilder();
     private bool isBusy = false;
@@ -369,7 +369,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text("#X3|5,").TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
 
@@ -394,7 +394,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text("#X3|5,").TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
 
@@ -417,7 +417,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         BoardInfo boardInfo = new BoardInfo();
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text("#X29|1,");
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 //#XFF|1,310047001651453935383839FF
@@ -439,7 +439,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text(string.Format("#X20|2,{0},", (byte)Port[0]));
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 byte[] data = ConvertHexLineToData(rx1, 0);
@@ -460,7 +460,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string direct = OnEvent_Transmission_Text(string.Format("#X2|3,{0},{1},", (byte)pinCfg[0], (byte)pinCfg[1])).TrimEnd();
                 if (direct.EndsWith("!")) throw new Exception(direct);//mostly bad pin assignement
                 if (direct.EndsWith("42")) return true; //42 is B in ascii character for 'pin high'
@@ -489,7 +489,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text(string.Format("#X5|4,{0},{1},", (byte)pinCfg[0], (byte)pinCfg[1])).TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);//mostly bad pin assignement
 
@@ -525,7 +525,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string txt = OnEvent_Transmission_Text("#S18|8,8,82,48,82,48,82,48,82,48,84,48,84,48,84,48,84,48,");
                 if (txt.EndsWith("!")) throw new Exception(txt);
                 for (int n = 0; n < 3; n++)
@@ -618,7 +618,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|2,{1},{2},", pinCfg.Length * 2 + 3, pinCfg.Length, (byte)pinMode));
 
@@ -667,7 +667,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 byte high = (byte)((wait >> 8) & 0xFF);
                 byte low = (byte)(wait & 0xFF);
                 string txt = OnEvent_Transmission_Text(string.Format("#S7|20,{0},{1},{2},{3},{4},{5},",
@@ -697,7 +697,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         i2C_expectedBytes = 7; 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#X{0}|12,", 8));
                 string text = OnEvent_Transmission_Text(sb.ToString()).TrimEnd();
@@ -720,7 +720,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|22,{1},", pinCfg.Length * 2 + 2, pinCfg.Length));
 
@@ -762,7 +762,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         //fetch rx...
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|16,{1},{2},", len + 3, target, len));
                 for (int n = 0; n < len; n++) sb.Append(string.Format("{0},", txArray[n]));
@@ -811,7 +811,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         //fetch rx...
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|17,{1},{2},", len * 2 + 3, target, len * 2));
                 for (int n = 0; n < len; n++)
@@ -880,7 +880,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         //fetch rx...
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|18,{1},{2},", len * 4 + 3, target, len * 4));
                 for (int n = 0; n < len; n++)
@@ -1059,7 +1059,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|{1},{2},{3},", txArray.Length + 3, (byte)Instruction.I_I2C1_WRITE, address, txArray.Length));
                 for (int n = 0; n < txArray.Length; n++)
@@ -1101,7 +1101,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|{1},{2},{3},", 3, (byte)Instruction.I_I2C1_READ, address, count));
                 string rx1 = OnEvent_Transmission_Text(sb.ToString()).TrimEnd();
@@ -1133,7 +1133,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#X{0}|{1},", 0x10, (byte)Instruction.I_DEBUG));
                 string rx1 = OnEvent_Transmission_Text(sb.ToString()).TrimEnd();
@@ -1159,7 +1159,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         byte low = (byte)(speed & 0xFF);
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|{1},{2},{3},{4},{5},{6},{7},", 
                     7, 
@@ -1203,7 +1203,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|{1},{2},{3},{4},", txArray.Length + 4, (byte)Instruction.I_I2C1_WRITE_READ, address, txArray.Length, readCount));
                 for (int n = 0; n < txArray.Length; n++)
@@ -1245,7 +1245,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         i2C_expectedBytes = slots + 3;
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|{1},{2},", 2, (byte)Instruction.I_I2C1_SCAN_SLAVES, (byte)mode));
                 string rx1 = OnEvent_Transmission_Text(sb.ToString()).TrimEnd();
@@ -1304,7 +1304,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         {
             switch (Connection)
             {
-                case ConnectionType.Undefined:
+                case ConnectionType.UART:
                     byte noOf = 2; //'#','|'
                     sb.Clear();
                     for (int n = 0; n < PinConfigs.Length; n++)
@@ -1344,7 +1344,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text(string.Format("#X{0}|8,", pinCount * 2 + 2)).TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
 
@@ -1383,7 +1383,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text("#X22|7,").TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
 
@@ -1433,7 +1433,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text(string.Format("#S3|9,{0},", mode)).TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 Thread.Sleep(10);
@@ -1479,7 +1479,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text(string.Format("#S5|11,0,0,0,{0}", ledCount));
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 break;
@@ -1495,7 +1495,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = "";
                 if (isRgbLedSwapRedGreen)
                 {
@@ -1525,7 +1525,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 sb.Clear();
                 sb.Append(string.Format("#S{0}|14,{1},", (ledCount * 3 + 2), ledCount));
                 for (int n = 0; n < ledCount; n++)
@@ -1578,7 +1578,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text(string.Format("#S5|12,0"));
                 break;
             case ConnectionType.USB_HID:
@@ -1596,7 +1596,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
                 string rx1 = OnEvent_Transmission_Text("#X11|6,").TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 byte[] rx2 = ConvertHexLineToData(rx1, 0);
@@ -1638,7 +1638,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
 
                 string rx1 = OnEvent_Transmission_Text(string.Format("#S7|6,{0},{1},{2},{3},{4},{5},", dir, stepsHigh, stepsLow,timeoutHigh, timeoutLow, motor)).TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
@@ -1659,7 +1659,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     {
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
 
                 string rx1 = OnEvent_Transmission_Text("#S2|6,255,").TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
@@ -1687,7 +1687,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
 
                 string rx1 = OnEvent_Transmission_Text(string.Format("#S6|7,{0},{1},{2},{3},{4},", stepsHigh, stepsLow,timeoutHigh, timeoutLow, motor)).TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
@@ -1720,7 +1720,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
         switch (Connection)
         {
-            case ConnectionType.Undefined:
+            case ConnectionType.UART:
 
                 string rx1 = OnEvent_Transmission_Text(string.Format("#S12|7,{0},{1},{2},{3},255,{4},{5},{6},{7},{8},", 
                     LRHigh,LRLow,toutHigh,toutLow,

@@ -217,7 +217,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 }
 
                 _board.SetAdcPinArray(pinsUint.ToArray());
-                if (_board.Connection == ConnectionType.Undefined)
+                if (_board.Connection == ConnectionType.UART)
                 {
                     Mode_Set x = _board.GetModeSet();
                     if (x != Mode_Set.AdcPinArrayDone)
