@@ -301,15 +301,15 @@ namespace MiniStm32NordaLor_CoreLibrary
     public double[] CalculateTemperatureAndReferenceVoltage(ushort[] raw, ref string logging)
     {
         sb.Clear();
-        double AdcTemp = raw[0];
-        double AdcReferenceVoltage = raw[1];
+        double AdcReferenceVoltage = raw[0];
+        double AdcTemp = raw[1];
 
-        ReferenceVoltage = 1.2 * (4095.0 / AdcTemp);
+        ReferenceVoltage = 1.2 * (4095.0 / AdcReferenceVoltage);
 
         double stepSize = ReferenceVoltage / 4.095;
         sb.Append("mV Steps: "+stepSize.ToString());
 
-        double tempVoltage = (AdcReferenceVoltage* ReferenceVoltage) / 4.095; //ADC measured voltage mV
+        double tempVoltage = (AdcTemp* ReferenceVoltage) / 4.095; //ADC measured voltage mV
         sb.Append("\r\nmV Temp: " + tempVoltage.ToString());
 
         double tempActual = (tempVoltage - 760) / 2.5 + 25;
@@ -328,13 +328,11 @@ namespace MiniStm32NordaLor_CoreLibrary
         int hours = timeSpan.Hours;
         int minutes = timeSpan.Minutes;
         int seconds = timeSpan.Seconds;
-        string timeAsString = string.Format("[{0}] {1}:{2}:{3}",
+        return string.Format("[{0}] {1}:{2}:{3}",
             Math.Round(timeSpan.TotalDays, 1),
             hours.ToString("00"),
             minutes.ToString("00"),
             seconds.ToString("00"));
-
-        return timeAsString;
     }
 
     #region ascii communication...
@@ -414,7 +412,6 @@ namespace MiniStm32NordaLor_CoreLibrary
 
     public BoardInfo GetBoardInfo()
     {
-        BoardInfo boardInfo = new BoardInfo();
         switch (Connection)
         {
             case ConnectionType.UART:
@@ -422,15 +419,13 @@ namespace MiniStm32NordaLor_CoreLibrary
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 //#XFF|1,310047001651453935383839FF
                 byte[] data = ConvertHexLineToData(rx1, 0);
-                boardInfo = new BoardInfo(data, 1);
-                return boardInfo;
+                return new BoardInfo(data, 1);
 
             case ConnectionType.USB_HID:
-                OnEvent_Write_ByteArray(new byte[] { 1, 1 });
+                OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetBoardId });
                 HidRxArray = null;
                 WaitForHid_GetMode(Mode_Get.GetBoardId);
-                boardInfo = new BoardInfo(HidRxArray, 1);
-                return boardInfo;
+                return new BoardInfo(HidRxArray, 1);
         }
         return null;                
     }
@@ -446,12 +441,11 @@ namespace MiniStm32NordaLor_CoreLibrary
                 return new PortInfo(data, 1); 
 
             case ConnectionType.USB_HID:
-                OnEvent_Write_ByteArray(new byte[] { 1, 2,(byte)Port[0] });
+                OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetGPIOConfig,(byte)Port[0] });
                 HidRxArray = null;
                 WaitModeSetPin[0] = (byte)Port[0];
                 WaitForHid_GetMode(Mode_Get.GetGPIOConfig);
-                PortInfo portInfo = new PortInfo(HidRxArray, 1);
-                return portInfo;
+                return new PortInfo(HidRxArray, 1);
         }
         return null;        
     }
@@ -470,7 +464,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 
 
             case ConnectionType.USB_HID:
-                OnEvent_Write_ByteArray(new byte[] { 1, 3, (byte)pinCfg[0], (byte)pinCfg[1] });
+                OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetPinDigital, (byte)pinCfg[0], (byte)pinCfg[1] });
                 HidRxArray = null;
                 WaitModeSetPin[0] = (byte)pinCfg[0];
                 WaitModeSetPin[1] = (byte)pinCfg[1];
@@ -495,17 +489,15 @@ namespace MiniStm32NordaLor_CoreLibrary
 
 
                 byte[] data = ConvertHexLineToData(rx1, 0);
-                UInt16 rawAdc = (ushort)((data[3] << 8) | (data[4]));
-                return rawAdc; 
+                return (ushort)((data[3] << 8) | (data[4]));
 
             case ConnectionType.USB_HID:
-                OnEvent_Write_ByteArray(new byte[] { 1, 4, (byte)pinCfg[0], (byte)pinCfg[1] });
+                OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetAdcSingle, (byte)pinCfg[0], (byte)pinCfg[1] });
                 HidRxArray = null;
                 WaitModeSetPin[0] = (byte)pinCfg[0];
                 WaitModeSetPin[1] = (byte)pinCfg[1];
                 WaitForHid_GetMode(Mode_Get.GetAdcSingle);
-                UInt16 rawAdc1 = (ushort)((HidRxArray[3] << 8) | (HidRxArray[4]));
-                return rawAdc1; 
+                return (ushort)((HidRxArray[3] << 8) | (HidRxArray[4]));
 
         }
         return 0xFFFF;        
@@ -551,8 +543,8 @@ namespace MiniStm32NordaLor_CoreLibrary
                     }
                 }
 
-                adcSumA = (int)(adcSumA / 4); //adc channel sample time is 239.5 cycles eight times...
-                adcSumB = (int)(adcSumB / 4);
+                adcSumA = adcSumA / 4; //adc channel sample time is 239.5 cycles eight times...
+                adcSumB = adcSumB / 4;
                 return new ushort[] { (ushort)adcSumA, (ushort)adcSumB };
 
 
@@ -562,7 +554,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 Thread.Sleep(1);
                 WaitForHid_ModeSet(Mode_Set.AdcPinArrayDone, 3);
                 
-                OnEvent_Write_ByteArray(new byte[] { 1, 8 });
+                OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetADCPinArray });
                 Thread.Sleep(1);
                 HidRxArray = null;
                 WaitForHid_GetMode(Mode_Get.GetADCPinArray);
@@ -579,8 +571,8 @@ namespace MiniStm32NordaLor_CoreLibrary
                     }
                 }
 
-                adcSumA = (int)(adcSumA / 4); //adc channel sample time is 239.5 cycles eight times...
-                adcSumB = (int)(adcSumB / 4);
+                adcSumA = adcSumA / 4; //adc channel sample time is 239.5 cycles eight times...
+                adcSumB = adcSumB / 4;
                 return new ushort[] { (ushort)adcSumA, (ushort)adcSumB };
 
         }
@@ -703,11 +695,10 @@ namespace MiniStm32NordaLor_CoreLibrary
                 string text = OnEvent_Transmission_Text(sb.ToString()).TrimEnd();
                 if (text.EndsWith("!")) throw new Exception(text);
 
-                byte[] rx1 = ConvertHexLineToData(text, 1); //remove first digit they contains spi target...
-                return rx1;
+                return ConvertHexLineToData(text, 1); //remove first digit they contains spi target...
 
             case ConnectionType.USB_HID:
-                OnEvent_Write_ByteArray(new byte[] { 1, 12 });
+                OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetSpiConf });
                 HidRxArray = null;
                 WaitForHid_GetMode(Mode_Get.GetSpiConf);
                 return HidRxArray;
@@ -772,8 +763,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 WaitForUartModeSet(Mode_Set.BusySpiResponse);
 
                 txt = OnEvent_Transmission_Text(string.Format("#X{0}|11,", len + 2)).TrimEnd();
-                byte[] rx1 = ConvertHexLineToData(txt, 2);
-                return rx1;
+                return ConvertHexLineToData(txt, 2);
 
             case ConnectionType.USB_HID:
 
@@ -904,8 +894,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 {
                     ushort high = (ushort)((rx1[index] << 8) | rx1[index + 1]);
                     ushort low = (ushort)((rx1[index + 2] << 8) | rx1[index + 3]);
-                    uint val = ((((uint)high) << 8) << 8) | low;
-                    rx2_[n] = val;
+                    rx2_[n] = ((uint)high << 16) | low;
                     index += 4;
                 }
                 return rx2_;
@@ -936,8 +925,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 {
                     ushort high = (ushort)((HidRxArray[index] << 8) | HidRxArray[index + 1]);
                     ushort low = (ushort)((HidRxArray[index + 2] << 8) | HidRxArray[index + 3]);
-                    uint val = ((((uint)high) << 8) << 8) | low;
-                    rx2[n] = val;
+                    rx2[n] = ((uint)high << 16) | low;
                     index += 4;
                 }
                 return rx2;
@@ -985,7 +973,6 @@ namespace MiniStm32NordaLor_CoreLibrary
     
     public string GetI2CResponseCode(byte code)
     {
-        I2cResponseInfo info = new I2cResponseInfo();
         I2cResponseInfo.I2cStateType responseType=I2cResponseInfo.I2cStateType.Undefined;
         try
         {
@@ -996,8 +983,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         {
             responseType = I2cResponseInfo.I2cStateType.UNKNOWN;
         }
-        string responseText = string.Format("[{0}]{1}", code, responseType);
-        return responseText;
+        return string.Format("[{0}]{1}", code, responseType);
     }
     
     /// <summary>
@@ -1008,8 +994,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     /// <returns></returns>
     public I2cResponseInfo I2CWrite(int address, byte[] txArray)
     {
-        byte[] rx2 = I2CWriteDirect(address, txArray);
-        return new I2cResponseInfo(rx2, 0, "W");
+        return new I2cResponseInfo(I2CWriteDirect(address, txArray), 0, "W");
     }
 
     /// <summary>
@@ -1020,8 +1005,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     /// <returns></returns>
     public I2cResponseInfo I2CRead(int address, int count)
     {
-        byte[] rx1 = I2CReadDirect(address, count);
-        return new I2cResponseInfo(rx1, 0, "R");
+        return new I2cResponseInfo(I2CReadDirect(address, count), 0, "R");
     }
 
 
@@ -1034,8 +1018,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     /// <returns></returns>
     public I2cResponseInfo I2CWriteRead(int address, int readCount, byte[] txArray)
     {
-        byte[] rx1 = I2CWriteReadDirect(address, readCount,txArray);
-        return new I2cResponseInfo(rx1, 0, "WR");
+        return new I2cResponseInfo(I2CWriteReadDirect(address, readCount,txArray), 0, "WR");
     }
 
 
@@ -1049,8 +1032,7 @@ namespace MiniStm32NordaLor_CoreLibrary
     /// <returns></returns>
     public I2cResponseInfo I2CScanSlaves(int slots, int mode)
     {
-        byte[] rx5 = I2CScanSlavesDirect(slots, mode);
-        return new I2cResponseInfo(rx5, 0, "S");
+        return new I2cResponseInfo(I2CScanSlavesDirect(slots, mode), 0, "S");
     }
 
     public byte[] I2CWriteDirect(int address, byte[] txArray)
@@ -1070,12 +1052,11 @@ namespace MiniStm32NordaLor_CoreLibrary
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 WaitForUartModeSet(Mode_Set.BusyI2CResponse);
                 rx1 = OnEvent_Transmission_Text(string.Format("#X{0}|{1},", i2C_expectedBytes+1, (byte)Mode_Get.GetI2c1Rx)).TrimEnd();
-                byte[] ret = ConvertHexLineToData(rx1, 1);
-                return ret;
+                return ConvertHexLineToData(rx1, 1);
 
             case ConnectionType.USB_HID:
                 byte[] buffy = new byte[ByteArraySizeHid];
-                buffy[0] = 24;
+                buffy[0] = (byte)Instruction.I_I2C1_WRITE;
                 buffy[1] = (byte)(address);
                 buffy[2] = (byte)(txArray.Length);
                 int index = 3;
@@ -1108,12 +1089,11 @@ namespace MiniStm32NordaLor_CoreLibrary
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 WaitForUartModeSet(Mode_Set.BusyI2CResponse);
                 rx1 = OnEvent_Transmission_Text(string.Format("#X{0}|{1},", i2C_expectedBytes+1, (byte)Mode_Get.GetI2c1Rx)).TrimEnd();
-                byte[] ret = ConvertHexLineToData(rx1, 1);
-                return ret;
+                return ConvertHexLineToData(rx1, 1);
 
             case ConnectionType.USB_HID:
                 byte[] buffy = new byte[ByteArraySizeHid];
-                buffy[0] = 23;
+                buffy[0] = (byte)Instruction.I_I2C1_READ;
                 buffy[1] = (byte)(address);
                 buffy[2] = (byte)(count);
 
@@ -1139,8 +1119,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 string rx1 = OnEvent_Transmission_Text(sb.ToString()).TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
 
-                byte[] ret = ConvertHexLineToData(rx1, 1);
-                return ret;
+                return ConvertHexLineToData(rx1, 1);
 
             case ConnectionType.USB_HID:
                 OnEvent_Write_ByteArray(new byte[] {1, (byte)Instruction.I_DEBUG });
@@ -1175,7 +1154,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
             case ConnectionType.USB_HID:
                 OnEvent_Write_ByteArray(new byte[]{
-                    27, 
+                    (byte)Instruction.I_I2C1_SETUP,
                     (byte)pinSCL.PinCfg[0],
                     (byte)pinSCL.PinCfg[1],
                     (byte)pinDATA.PinCfg[0],
@@ -1214,12 +1193,11 @@ namespace MiniStm32NordaLor_CoreLibrary
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 WaitForUartModeSet(Mode_Set.BusyI2CResponse);
                 rx1 = OnEvent_Transmission_Text(string.Format("#X{0}|{1},", i2C_expectedBytes + 1, (byte)Mode_Get.GetI2c1Rx)).TrimEnd();
-                byte[] ret = ConvertHexLineToData(rx1, 1);
-                return ret;
+                return ConvertHexLineToData(rx1, 1);
 
             case ConnectionType.USB_HID:
                 byte[] buffy = new byte[ByteArraySizeHid];
-                buffy[0] = 25;
+                buffy[0] = (byte)Instruction.I_I2C1_WRITE_READ;
                 buffy[1] = (byte)(address);
                 buffy[2] = (byte)(txArray.Length);
                 buffy[3] = (byte)(readCount);
@@ -1252,12 +1230,11 @@ namespace MiniStm32NordaLor_CoreLibrary
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 WaitForUartModeSet(Mode_Set.BusyI2CResponse);
                 rx1 = OnEvent_Transmission_Text(string.Format("#X{0}|{1},", i2C_expectedBytes + 1, (byte)Mode_Get.GetI2c1Rx)).TrimEnd();
-                byte[] ret = ConvertHexLineToData(rx1, 1);
-                return ret;
+                return ConvertHexLineToData(rx1, 1);
 
             case ConnectionType.USB_HID:
                 byte[] buffy = new byte[ByteArraySizeHid];
-                buffy[0] = 26;
+                buffy[0] = (byte)Instruction.I_I2C1_SCAN_SLAVES;
                 buffy[1] = (byte)(mode);
                 HidRxArray = null;
                 OnEvent_Write_ByteArray(buffy);
@@ -1359,7 +1336,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 return res_.ToArray();
 
             case ConnectionType.USB_HID:
-                OnEvent_Write_ByteArray(new byte[] { 1, 8 });
+                OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetADCPinArray });
                 HidRxArray = null;
                 WaitForHid_GetMode(Mode_Get.GetADCPinArray);
 
@@ -1402,7 +1379,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 return res_.ToArray();
 
             case ConnectionType.USB_HID:
-                OnEvent_Write_ByteArray(new byte[] { 1, 7 });
+                OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetADCPinArrayCfg });
                 HidRxArray = null;
                 WaitForHid_GetMode(Mode_Get.GetADCPinArrayCfg);
 
@@ -1579,7 +1556,7 @@ namespace MiniStm32NordaLor_CoreLibrary
         switch (Connection)
         {
             case ConnectionType.UART:
-                string rx1 = OnEvent_Transmission_Text(string.Format("#S5|12,0"));
+                OnEvent_Transmission_Text("#S5|12,0");
                 break;
             case ConnectionType.USB_HID:
                 OnEvent_Write_ByteArray(new byte[] { 12,0 });
@@ -1600,25 +1577,15 @@ namespace MiniStm32NordaLor_CoreLibrary
                 string rx1 = OnEvent_Transmission_Text("#X11|6,").TrimEnd();
                 if (rx1.EndsWith("!")) throw new Exception(rx1);
                 byte[] rx2 = ConvertHexLineToData(rx1, 0);
-
-
-                MotionInfo mo = new MotionInfo(rx2, 1);
-
-
-                return mo;
+                return new MotionInfo(rx2, 1);
             case ConnectionType.USB_HID:
                 if (GetModeGet() != Mode_Get.GetMotionStatus)
                 {
-                    OnEvent_Write_ByteArray(new byte[] { 1, 6 });
+                    OnEvent_Write_ByteArray(new byte[] { 1, (byte)Mode_Get.GetMotionStatus });
                     HidRxArray = null;
                 }
                 WaitForHid_GetMode(Mode_Get.GetMotionStatus);
-
-
-                MotionInfo mo1 = new MotionInfo(HidRxArray, 1);
-
-
-                return mo1;
+                return new MotionInfo(HidRxArray, 1);
         }
         return null;
     }
@@ -1667,7 +1634,7 @@ namespace MiniStm32NordaLor_CoreLibrary
 
             case ConnectionType.USB_HID:
 
-                OnEvent_Write_ByteArray(new byte[] { (byte)Instruction.I_MOTION_MOVE_STEPS, (byte)255 });
+                OnEvent_Write_ByteArray(new byte[] { (byte)Instruction.I_MOTION_MOVE_STEPS, 255 });
                 break;
         }
     }
