@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Drawing;
-using MiniStm32NordaLor_CoreLibrary;
 
 namespace MiniStm32NordaLor_CoreLibrary
 {
@@ -510,7 +509,7 @@ namespace MiniStm32NordaLor_CoreLibrary
                 // the trailing comma) sends 01 02 to address 0x50.
                 byte[] writeData = new byte[txValue.Length - 1];
                 Array.Copy(txValue, 1, writeData, 0, writeData.Length);
-                resp = _board.I2CWrite((byte)txValue[0],writeData);
+                resp = _board.I2CWrite(txValue[0],writeData);
             }
 
             // Passes the two values of "S,<Cnt>,<Mode>" as given.

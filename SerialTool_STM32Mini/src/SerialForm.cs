@@ -744,7 +744,7 @@ namespace SerialTool_STM32Mini
                 byte c = (byte)(baudNr >> 8 & 0xFF);
                 byte d = (byte)(baudNr >> 0 & 0xFF);
 
-                string _s = TransmissionUart(string.Format("#S6|21,1,{0},{1},{2},{3},", a, b, c, d));
+                TransmissionUart(string.Format("#S6|21,1,{0},{1},{2},{3},", a, b, c, d));
 
                 SP.Close();
 

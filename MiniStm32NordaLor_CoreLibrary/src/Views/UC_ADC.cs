@@ -200,7 +200,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 {
                     GraphClear(pinList);
                 }
-                var pinsUint = new List<string>();
+                var pinConfigs = new List<string>();
                 int rowIndex = 0;
                 foreach (string item in pinList)
                 {
@@ -208,7 +208,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                     string prefix = item[0].ToString().ToUpper();
                     string key = item.Remove(0, 1);
                     int i = int.Parse(key);
-                    pinsUint.Add(prefix + i.ToString("X"));
+                    pinConfigs.Add(prefix + i.ToString("X"));
                     string s1 = chart1.Series[rowIndex].Enabled ? "ON" : "-";
                     string s2 = chart1.Series[rowIndex].IsValueShownAsLabel ? "ON" : "-";
                     dgv_Adc_All.Rows.Add(item, "", "", s1, s2);
@@ -216,7 +216,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                     rowIndex++;
                 }
 
-                _board.SetAdcPinArray(pinsUint.ToArray());
+                _board.SetAdcPinArray(pinConfigs.ToArray());
                 if (_board.Connection == ConnectionType.UART)
                 {
                     Mode_Set x = _board.GetModeSet();
@@ -230,9 +230,9 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                         }
                     }
                 }
-                ushort[] rawVal = _board.GetAdcArrayReadout(pinsUint.Count);
+                ushort[] rawVal = _board.GetAdcArrayReadout(pinConfigs.Count);
                 _board.IsBusy = false;
-                double LsbinV = (double)(double)num_Adc_Vref.Value / 4095.0;
+                double LsbinV = (double)num_Adc_Vref.Value / 4095.0;
                 var now = DateTime.Now;
                 for (int i = 0; i < rawVal.Length; i++)
                 {

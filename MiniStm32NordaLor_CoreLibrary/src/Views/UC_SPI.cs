@@ -179,7 +179,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 }
                 txt_hid_Spi1Rx.AppendText(sb.ToString() + " -> ");
 
-                var ret = _board.TransmissionSpi8(sel, txArray.Length, txArray); ;
+                var ret = _board.TransmissionSpi8(sel, txArray.Length, txArray);
 
                 if (ret == null)
                 {
@@ -978,7 +978,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 txArray[i] = (byte)tmp;
             }
 
-            var ret = _board.TransmissionSpi8(sel, nrOfBlocks, txArray); ;
+            var ret = _board.TransmissionSpi8(sel, nrOfBlocks, txArray);
 
             if (ret == null)
                 return "";
@@ -1002,7 +1002,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 txArray[i] = (ushort)tmp;
             }
 
-            var ret = _board.TransmissionSpi16(sel, nrOfBlocks, txArray); ;
+            var ret = _board.TransmissionSpi16(sel, nrOfBlocks, txArray);
 
             if (ret == null)
                 return "";
@@ -1026,7 +1026,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 txArray[i] = (uint)tmp;
             }
 
-            var ret = _board.TransmissionSpi32(sel, nrOfBlocks, txArray); ;
+            var ret = _board.TransmissionSpi32(sel, nrOfBlocks, txArray);
 
             if (ret == null)
                 return "";
