@@ -225,8 +225,7 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
                 sr.Close();
 
                 
-                foreach (Control item in panel_items.Controls.Cast<Control>().ToArray()) item.Dispose();
-                panel_items.Controls.Clear();
+                ClearItems();
 
                 bool temp_readtimer = false;
                 StringBuilder bld_errors = new StringBuilder();
@@ -409,10 +408,16 @@ namespace MiniStm32NordaLor_CoreLibrary.Views
         private void tbtn_ClearAll_Click(object sender, EventArgs e)
         {
             if(DialogResult.Yes==MessageBox.Show("Clear all items?", "Gui Items", MessageBoxButtons.YesNo))
-            {
-                foreach (Control item in panel_items.Controls.Cast<Control>().ToArray()) item.Dispose();
-                panel_items.Controls.Clear();
-            }
+                ClearItems();
+        }
+
+        /// <summary>
+        /// Removes and disposes all items
+        /// </summary>
+        private void ClearItems()
+        {
+            foreach (Control item in panel_items.Controls.Cast<Control>().ToArray()) item.Dispose();
+            panel_items.Controls.Clear();
         }
 
         /// <summary>
